@@ -15,7 +15,7 @@ namespace RubiksCubeSL
         /// <summary>
         /// Builds a cubie piece from its corner points and face colour.
         /// </summary>
-        public IMesh CreateMesh(Position[] vertexes, Color color)
+        public IMesh CreateMesh(Position[] vertexes, MeshColor color)
         {
             return new CubieMesh(vertexes, color);
         }
